@@ -231,7 +231,7 @@ namespace CyvaTec
                 || ds.Tables[tableIndex].Rows.Count <= rowIndex)
                 return;
 
-            Append(ds.Tables[tableIndex].Rows[rowIndex]);
+            Append(ds.Tables[tableIndex].Rows[rowIndex], overwrite);
         }
 
         public void Append(AttributeList list)

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace CyvaTec
 {
     /// <summary>
-    /// 시험 과목을 고른다. 과목 목록은 실행 폴더의 ExamSubject.xml에서 읽는다.
+    /// 시험 과목을 고른다. 과목 목록은 프로그램 폴더의 ExamSubject.xml에서 읽는다.
     /// </summary>
     public partial class FrmSelectExam : Form
     {
@@ -19,7 +19,7 @@ namespace CyvaTec
 
         private void FrmSelectExam_Load(object sender, EventArgs e)
         {
-            dsSubject.ReadXml(Path.Combine(UtilManager.getFolderPath(1), "ExamSubject.xml"));
+            dsSubject.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ExamSubject.xml"));
             lstSubject.DataSource = dsSubject.Tables[0];
             lstSubject.DisplayMember = "sTitle";
             lstSubject.ClearSelected();
