@@ -49,7 +49,7 @@ namespace CyvaTec
                 string mark = Trim(name);
                 int idx = oNameList.IndexOf(mark);
                 if (idx < 0) return "";
-                return oValueList[idx].ToString();
+                return GetValue(idx);
             }
 
             set
@@ -609,7 +609,7 @@ namespace CyvaTec
 
             public void Reset()
             {
-                _current = null;
+                _current = _list;
                 _index = -1;
             }
         }
@@ -844,9 +844,11 @@ namespace CyvaTec
             // 2. 정렬
             string selectFilter = "KEY IS NOT NULL";
             string sortBy = string.Format("KEY {0}", isAscending ? "ASC" : "DESC");
-            // FromDataRows rebuilds the list with auto-trim on. Names are unique here, so no pair
-            // is lost.
-            AttributeList tempList = AttributeList.FromDataRows(tmpDt.Select(selectFilter, sortBy), "KEY", "VALUE");
+            // The list is rebuilt with this list's auto-trim setting, so names and values are kept
+            // as stored. Names are unique here, so no pair is lost.
+            AttributeList tempList = new AttributeList(bAutoTrim);
+            foreach (DataRow sorted in tmpDt.Select(selectFilter, sortBy))
+                tempList[sorted["KEY"].ToString()] = sorted["VALUE"].ToString();
 
             // Names must be replaced before Values, because the Values setter trims to the current
             // name count.

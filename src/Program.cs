@@ -25,10 +25,12 @@ namespace CyvaTec
             Application.Run(new LoginForm());
 
             FrmSelectExam frmselectexam = new FrmSelectExam();
-            if (frmselectexam.ShowDialog() == DialogResult.Cancel)
-                return;
+            using (frmselectexam)
+                if (frmselectexam.ShowDialog() == DialogResult.Cancel)
+                    return;
             
             // 정상적으로 종료되지 않는 문제 해결을 위해 추가한 do~while문
+            DialogResult infoResult;
             do
             {
                 // While FrmExamineeInfo returns Cancel, registration restarts with a fresh
@@ -44,6 +46,7 @@ namespace CyvaTec
                     if (dr == DialogResult.Cancel)
                         goto mainForm; 
                 } while (dr == DialogResult.No);
+                examinee.Dispose();
 
                 // A missing name reads as "", so these Equals calls do not throw.
                 if (examInfo["cCode"].Equals("A001"))
@@ -59,7 +62,9 @@ namespace CyvaTec
                         // 사진 버전 자격종목 선택                      
                         Application.Run(new FrmPhotoVersion());                    
                 }
-            }while(new FrmExamineeInfo().ShowDialog()== DialogResult.Cancel);
+                using (FrmExamineeInfo info = new FrmExamineeInfo())
+                    infoResult = info.ShowDialog();
+            }while(infoResult== DialogResult.Cancel);
             
             Application.Run(new FrmExamineeMain());     // 수험자용 메인화면
             mainForm:

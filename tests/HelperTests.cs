@@ -45,6 +45,9 @@ namespace CyvaTec.Tests
             untrimmed[" B "] = " 2 ";
             Assert.Equal(" 2 ", untrimmed[" B "]);
             Assert.Equal("", untrimmed["B"]);
+            untrimmed["B"] = "1";
+            untrimmed.Sort();
+            Assert.Equal(" ( B ,  2 )  (B, 1) ", untrimmed.ToString());
         }
 
         [Fact]
