@@ -29,7 +29,7 @@ namespace CyvaTec
 
        
 
-        private void FrmAnsSendMultiDetailInfo_Load(object sender, EventArgs e)
+        private void FrmAnsSendDetailInfo_Load(object sender, EventArgs e)
         {
             lblMessage.Text = msg;
         }        
