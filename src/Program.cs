@@ -44,7 +44,7 @@ namespace CyvaTec
                 {
                     dr = examinee.ShowDialog();
                     if (dr == DialogResult.Cancel)
-                        goto mainForm; 
+                        goto exitApplication; 
                 } while (dr == DialogResult.No);
                 examinee.Dispose();
 
@@ -67,7 +67,7 @@ namespace CyvaTec
             }while(infoResult== DialogResult.Cancel);
             
             Application.Run(new FrmExamineeMain());     // 수험자용 메인화면
-            mainForm:
+            exitApplication:
             Application.Exit();   
         }
     }
