@@ -120,21 +120,21 @@ namespace CyvaTec
                 int valCnt = value.Count;
                 if (nameCnt > valCnt)
                 {
-                    ArrayList names2 = new ArrayList();
+                    ArrayList newValues = new ArrayList();
                     for (int i = 0; i < valCnt; i++)
                     {
-                        names2.Add(value[i]);
+                        newValues.Add(value[i]);
                     }
-                    this.oValueList = names2;
+                    this.oValueList = newValues;
                 }
                 else if (nameCnt < valCnt)
                 {
-                    ArrayList names2 = new ArrayList();
+                    ArrayList newValues = new ArrayList();
                     for (int i = 0; i < nameCnt; i++)
                     {
-                        names2.Add(value[i]);
+                        newValues.Add(value[i]);
                     }
-                    this.oValueList = names2;
+                    this.oValueList = newValues;
 
                 }
                 else
