@@ -135,7 +135,7 @@ namespace CyvaTec
 		/// </summary>
 		private void initFileNames()
 		{
-			string item = string.Concat(Program.examInfo["LicenseNumber"], "-", Program.examInfo["spName"]);
+			string fileName = string.Concat(Program.examInfo["LicenseNumber"], "-", Program.examInfo["spName"]);
 			// A new list is made on every call, so names from an earlier call never carry over.
 			// For A001 the list stays empty.
 			FrmExamineeMain.gtqFileNames = new ArrayList();
@@ -145,63 +145,63 @@ namespace CyvaTec
 				{
 					if (object.Equals(Program.examInfo["CurriCode"], "1142"))
 					{
-						item = string.Concat(item, ".pptx");
+						fileName = string.Concat(fileName, ".pptx");
 					}
 					else if (object.Equals(Program.examInfo["CurriCode"], "1122"))
 					{
-						item = string.Concat(item, ".show");
+						fileName = string.Concat(fileName, ".show");
 					}
 					else if (object.Equals(Program.examInfo["CurriCode"], "1112"))
 					{
-						item = string.Concat(item, ".cell");
+						fileName = string.Concat(fileName, ".cell");
 					}
 					else if (object.Equals(Program.examInfo["CurriCode"], "1111"))
 					{
-						item = string.Concat(item, ".hwp");
+						fileName = string.Concat(fileName, ".hwp");
 					}
 					else if (object.Equals(Program.examInfo["CurriCode"], "1132"))
 					{
-						item = string.Concat(item, ".xlsx");
+						fileName = string.Concat(fileName, ".xlsx");
 					}
 					else if (object.Equals(Program.examInfo["CurriCode"], "1152"))
 					{
-						item = string.Concat(item, "-인터넷.hwp");
+						fileName = string.Concat(fileName, "-인터넷.hwp");
 					}
 				}
 				else if (!object.Equals(Program.examInfo["version"], "2016"))
 				{
 					if (object.Equals(Program.examInfo["CurriCode"], "1111"))
 					{
-						item = string.Concat(item, ".hwp");
+						fileName = string.Concat(fileName, ".hwp");
 					}
 					else if (object.Equals(Program.examInfo["CurriCode"], "1152"))
 					{
-						item = string.Concat(item, "-인터넷.hwp");
+						fileName = string.Concat(fileName, "-인터넷.hwp");
 					}
 				}
 				else if (object.Equals(Program.examInfo["CurriCode"], "1142"))
 				{
-					item = string.Concat(item, ".pptx");
+					fileName = string.Concat(fileName, ".pptx");
 				}
 				else if (object.Equals(Program.examInfo["CurriCode"], "1122"))
 				{
-					item = string.Concat(item, ".show");
+					fileName = string.Concat(fileName, ".show");
 				}
 				else if (object.Equals(Program.examInfo["CurriCode"], "1112"))
 				{
-					item = string.Concat(item, ".cell");
+					fileName = string.Concat(fileName, ".cell");
 				}
 				else if (object.Equals(Program.examInfo["CurriCode"], "1111"))
 				{
-					item = string.Concat(item, ".hwp");
+					fileName = string.Concat(fileName, ".hwp");
 				}
 				else if (object.Equals(Program.examInfo["CurriCode"], "1132"))
 				{
-					item = string.Concat(item, ".xlsx");
+					fileName = string.Concat(fileName, ".xlsx");
 				}
 				else if (object.Equals(Program.examInfo["CurriCode"], "1152"))
 				{
-					item = string.Concat(item, "-인터넷.hwp");
+					fileName = string.Concat(fileName, "-인터넷.hwp");
 				}
 			}
 			else if (object.Equals(Program.examInfo["cCode"], "G001"))
@@ -212,46 +212,46 @@ namespace CyvaTec
 					// expects three pairs.
 					if (object.Equals(Program.examInfo["CurriCode"], "GA01") || object.Equals(Program.examInfo["CurriCode"], "GA02"))
 					{
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-1.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-1.psd"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-2.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-2.psd"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-3.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-3.psd"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-4.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-4.psd"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-1.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-1.psd"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-2.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-2.psd"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-3.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-3.psd"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-4.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-4.psd"));
 					}
 					else if (object.Equals(Program.examInfo["CurriCode"], "GA03"))
 					{
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-1.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-1.psd"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-2.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-2.psd"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-3.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-3.psd"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-1.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-1.psd"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-2.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-2.psd"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-3.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-3.psd"));
 					}
 				}
 				else if (object.Equals(Program.examInfo["version"], "페인트샵"))
 				{
 					if (object.Equals(Program.examInfo["CurriCode"], "GA01") || object.Equals(Program.examInfo["CurriCode"], "GA02"))
 					{
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-1.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-1.pspimage"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-2.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-2.pspimage"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-3.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-3.pspimage"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-4.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-4.pspimage"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-1.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-1.pspimage"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-2.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-2.pspimage"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-3.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-3.pspimage"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-4.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-4.pspimage"));
 					}
 					else if (object.Equals(Program.examInfo["CurriCode"], "GA03"))
 					{
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-1.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-1.pspimage"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-2.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-2.pspimage"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-3.jpg"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-3.pspimage"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-1.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-1.pspimage"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-2.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-2.pspimage"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-3.jpg"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-3.pspimage"));
 					}
 				}
 				else if (object.Equals(Program.examInfo["version"], "일러스트"))
@@ -259,21 +259,21 @@ namespace CyvaTec
 					// The GI01/GI02 branch and the GI03 branch add the same three .ai names.
 					if (object.Equals(Program.examInfo["CurriCode"], "GI01") || object.Equals(Program.examInfo["CurriCode"], "GI02"))
 					{
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-1.ai"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-2.ai"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-3.ai"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-1.ai"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-2.ai"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-3.ai"));
 					}
 					else if (object.Equals(Program.examInfo["CurriCode"], "GI03"))
 					{
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-1.ai"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-2.ai"));
-						FrmExamineeMain.gtqFileNames.Add(string.Concat(item, "-3.ai"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-1.ai"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-2.ai"));
+						FrmExamineeMain.gtqFileNames.Add(string.Concat(fileName, "-3.ai"));
 					}
 				}
 			}
 			// Written for every cCode. Code that reads AnswerFileName gets the extension only
 			// under A001.
-			Program.examInfo["AnswerFileName"] = item;
+			Program.examInfo["AnswerFileName"] = fileName;
 		}
 
 		private void InitializeButton()
