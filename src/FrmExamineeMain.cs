@@ -95,12 +95,10 @@ namespace CyvaTec
 		{
 			base.FormBorderStyle = FormBorderStyle.None;
 			int width = Screen.PrimaryScreen.Bounds.Width;
-			int height = Screen.PrimaryScreen.Bounds.Height;
-			Size size = base.Size;
 			// The border is removed first, so the Size read here is the borderless one. For
 			// example, a 1920-pixel-wide screen and a 243-pixel-wide form give x = 1677 at the top
 			// edge.
-			base.Location = new Point(width - size.Width, 0);
+			base.Location = new Point(width - base.Size.Width, 0);
 			this.lblExamineeInfo.Text = string.Concat(Program.examInfo["LicenseNumber"], "-", Program.examInfo["spName"]);
 			// These curricula show the subject title without the software version in brackets.
 			if ((object.Equals(Program.examInfo["CurriCode"], "1111") || object.Equals(Program.examInfo["CurriCode"], "1152")) || (object.Equals(Program.examInfo["CurriCode"], "GI01") || object.Equals(Program.examInfo["CurriCode"], "GI02") || object.Equals(Program.examInfo["CurriCode"], "GI03")))
@@ -109,9 +107,7 @@ namespace CyvaTec
 			}
 			else
 			{
-				Label label = this.lblTitle;
-				string[] item = new string[] { "수험과목:", Program.examInfo["sTitle"], "(", Program.examInfo["version"], ")" };
-				label.Text = string.Concat(item);
+				this.lblTitle.Text = string.Concat("수험과목:", Program.examInfo["sTitle"], "(", Program.examInfo["version"], ")");
 			}
 			if (Program.examInfo["AnswerFileCreate"] != "")
 			{
