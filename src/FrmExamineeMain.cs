@@ -34,9 +34,9 @@ namespace CyvaTec
 
 		private Button tmBtnPhotoLoad;
 
-		private Button button1;
+		private Button btnSentAnswerCheck;
 
-		private Button button2;
+		private Button btnExamEnd;
 
 		public static ArrayList gtqFileNames;
 
@@ -77,7 +77,7 @@ namespace CyvaTec
 			}
 		}
 
-		private void button2_Click(object sender, EventArgs e)
+		private void btnExamEnd_Click(object sender, EventArgs e)
 		{
 			base.Close();
 		}
@@ -288,8 +288,8 @@ namespace CyvaTec
 			this.lblExamineeInfo = new Label();
 			this.tmBtnFolderView = new Button();
 			this.tmBtnPhotoLoad = new Button();
-			this.button1 = new Button();
-			this.button2 = new Button();
+			this.btnSentAnswerCheck = new Button();
+			this.btnExamEnd = new Button();
 			this.pnlTop.SuspendLayout();
 			base.SuspendLayout();
 			this.btnAnswerSend.BackColor = SystemColors.Control;
@@ -385,35 +385,35 @@ namespace CyvaTec
 			this.tmBtnPhotoLoad.Text = "첨부파일 가져 오기";
 			this.tmBtnPhotoLoad.UseVisualStyleBackColor = false;
 			this.tmBtnPhotoLoad.Click += new EventHandler(this.tmBtnPhotoLoad_Click);
-			this.button1.BackColor = SystemColors.Control;
-			this.button1.Enabled = false;
-			this.button1.Font = new Font("돋움", 9f, FontStyle.Bold);
-			this.button1.ForeColor = Color.FromArgb(65, 65, 65);
-			this.button1.Image = Resources.btnMain;
-			this.button1.Location = new Point(14, 249);
-			this.button1.Name = "button1";
-			this.button1.Size = new System.Drawing.Size(215, 33);
-			this.button1.TabIndex = 25;
-			this.button1.Text = "전송한 답안 확인";
-			this.button1.UseVisualStyleBackColor = false;
-			this.button2.BackColor = SystemColors.Control;
-			this.button2.Font = new Font("돋움", 9f, FontStyle.Bold);
-			this.button2.ForeColor = Color.FromArgb(65, 65, 65);
-			this.button2.Image = Resources.btnMain;
-			this.button2.Location = new Point(14, 293);
-			this.button2.Name = "button2";
-			this.button2.Size = new System.Drawing.Size(215, 33);
-			this.button2.TabIndex = 26;
-			this.button2.Text = "시험 종료";
-			this.button2.UseVisualStyleBackColor = false;
-			this.button2.Click += new EventHandler(this.button2_Click);
+			this.btnSentAnswerCheck.BackColor = SystemColors.Control;
+			this.btnSentAnswerCheck.Enabled = false;
+			this.btnSentAnswerCheck.Font = new Font("돋움", 9f, FontStyle.Bold);
+			this.btnSentAnswerCheck.ForeColor = Color.FromArgb(65, 65, 65);
+			this.btnSentAnswerCheck.Image = Resources.btnMain;
+			this.btnSentAnswerCheck.Location = new Point(14, 249);
+			this.btnSentAnswerCheck.Name = "btnSentAnswerCheck";
+			this.btnSentAnswerCheck.Size = new System.Drawing.Size(215, 33);
+			this.btnSentAnswerCheck.TabIndex = 25;
+			this.btnSentAnswerCheck.Text = "전송한 답안 확인";
+			this.btnSentAnswerCheck.UseVisualStyleBackColor = false;
+			this.btnExamEnd.BackColor = SystemColors.Control;
+			this.btnExamEnd.Font = new Font("돋움", 9f, FontStyle.Bold);
+			this.btnExamEnd.ForeColor = Color.FromArgb(65, 65, 65);
+			this.btnExamEnd.Image = Resources.btnMain;
+			this.btnExamEnd.Location = new Point(14, 293);
+			this.btnExamEnd.Name = "btnExamEnd";
+			this.btnExamEnd.Size = new System.Drawing.Size(215, 33);
+			this.btnExamEnd.TabIndex = 26;
+			this.btnExamEnd.Text = "시험 종료";
+			this.btnExamEnd.UseVisualStyleBackColor = false;
+			this.btnExamEnd.Click += new EventHandler(this.btnExamEnd_Click);
 			base.AutoScaleDimensions = new SizeF(7f, 12f);
 			base.AutoScaleMode = AutoScaleMode.Font;
 			this.BackgroundImage = Resources.bgMain;
 			base.ClientSize = new System.Drawing.Size(243, 337);
 			base.ControlBox = false;
-			base.Controls.Add(this.button2);
-			base.Controls.Add(this.button1);
+			base.Controls.Add(this.btnExamEnd);
+			base.Controls.Add(this.btnSentAnswerCheck);
 			base.Controls.Add(this.tmBtnPhotoLoad);
 			base.Controls.Add(this.tmBtnFolderView);
 			base.Controls.Add(this.btnAnswerSend);
